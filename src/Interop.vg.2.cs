@@ -198,6 +198,15 @@ namespace vg
     }
 
     /// <summary>
+    /// Coclass interface of the sheet. It carries the ISheet interface ID, and CoClass makes new
+    /// Sheet() create a SheetClass.
+    /// </summary>
+    [ComImport, Guid("465BBD3D-50E1-11D7-8803-00E09876BB62"), CoClass(typeof(SheetClass))]
+    public interface Sheet : ISheet
+    {
+    }
+
+    /// <summary>
     /// Group interface of the component. Its ComImport vtable-order rule is the same as for the
     /// sheet interface.
     /// </summary>
@@ -218,6 +227,15 @@ namespace vg
         void Remove([MarshalAs(UnmanagedType.Interface), In] Unit AUnit);
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Clear();
+    }
+
+    /// <summary>
+    /// Coclass interface of the group, with the IGroup interface ID; new Group() creates a
+    /// GroupClass.
+    /// </summary>
+    [ComImport, Guid("465BBD3F-50E1-11D7-8803-00E09876BB62"), CoClass(typeof(GroupClass))]
+    public interface Group : IGroup
+    {
     }
 
     /// <summary>

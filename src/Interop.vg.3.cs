@@ -290,4 +290,12 @@ namespace vg {
         [DispId(119)]
         void SelectAll();
     }
+
+    /// <summary>
+    /// Exposes vg.Unit, the coclass interface: new Unit() creates a UnitClass</summary>
+    [ComImport]
+    [Guid("465BBD3B-50E1-11D7-8803-00E09876BB62")]
+    [CoClass(typeof(UnitClass))]
+    public interface Unit : IUnit {
+    }
 }

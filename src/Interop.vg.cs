@@ -223,5 +223,151 @@ namespace vg
             }
         }
     }
+
+    /// <summary>
+    /// Joins managed handlers to the control's events. The caller hands in the control object; each
+    /// handler added gets a sink of its own, advised on the control's connection point for
+    /// _IvgctrlEvents, and removing the handler unadvises that sink.
+    /// </summary>
+    public sealed class _IvgctrlEvents_EventProvider
+    {
+        /// <summary>
+        /// The control's connection point for _IvgctrlEvents.
+        /// </summary>
+        private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// The sinks advised so far, one per handler added and not yet removed.
+        /// </summary>
+        private global::System.Collections.Generic.List<_IvgctrlEvents_SinkHelper> m_aEventSinkHelpers;
+
+        public _IvgctrlEvents_EventProvider(object pointContainer)
+        {
+            global::System.Guid iid = typeof(_IvgctrlEvents).GUID;
+            ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pointContainer).FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
+            this.m_aEventSinkHelpers = new global::System.Collections.Generic.List<_IvgctrlEvents_SinkHelper>();
+        }
+
+        /// <summary>
+        /// Creates a sink, puts the handler into its slot, advises it and keeps its cookie.
+        /// </summary>
+        private void Advise(global::System.Action<_IvgctrlEvents_SinkHelper> setSlot)
+        {
+            _IvgctrlEvents_SinkHelper sink = new _IvgctrlEvents_SinkHelper();
+            setSlot(sink);
+            this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+            this.m_aEventSinkHelpers.Add(sink);
+        }
+
+        /// <summary>
+        /// Finds the sink whose slot holds the handler, unadvises its cookie and drops it. A handler
+        /// that no sink holds is ignored, as for any event.
+        /// </summary>
+        private void Unadvise(global::System.Func<_IvgctrlEvents_SinkHelper, global::System.Delegate> slot, global::System.Delegate handler)
+        {
+            _IvgctrlEvents_SinkHelper sink = this.m_aEventSinkHelpers.Find(helper => slot(helper) != null && slot(helper).Equals(handler));
+            if (sink != null)
+            {
+                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                this.m_aEventSinkHelpers.Remove(sink);
+            }
+        }
+
+        public event _IvgctrlEvents_OnCommandEventHandler OnCommand
+        {
+            add { this.Advise(sink => sink.m_OnCommandDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnCommandDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnSelectChangeEventHandler OnSelectChange
+        {
+            add { this.Advise(sink => sink.m_OnSelectChangeDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnSelectChangeDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnModifyChangeEventHandler OnModifyChange
+        {
+            add { this.Advise(sink => sink.m_OnModifyChangeDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnModifyChangeDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnSheetChangeEventHandler OnSheetChange
+        {
+            add { this.Advise(sink => sink.m_OnSheetChangeDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnSheetChangeDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnZoomChangeEventHandler OnZoomChange
+        {
+            add { this.Advise(sink => sink.m_OnZoomChangeDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnZoomChangeDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnClickEventHandler OnClick
+        {
+            add { this.Advise(sink => sink.m_OnClickDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnClickDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnDblClickEventHandler OnDblClick
+        {
+            add { this.Advise(sink => sink.m_OnDblClickDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnDblClickDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnScrollEventHandler OnScroll
+        {
+            add { this.Advise(sink => sink.m_OnScrollDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnScrollDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnAddUnitEventHandler OnAddUnit
+        {
+            add { this.Advise(sink => sink.m_OnAddUnitDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnAddUnitDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnDeleteUnitEventHandler OnDeleteUnit
+        {
+            add { this.Advise(sink => sink.m_OnDeleteUnitDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnDeleteUnitDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnMouseWheelEventHandler OnMouseWheel
+        {
+            add { this.Advise(sink => sink.m_OnMouseWheelDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnMouseWheelDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnMouseMoveEventHandler OnMouseMove
+        {
+            add { this.Advise(sink => sink.m_OnMouseMoveDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnMouseMoveDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnLButtonDownEventHandler OnLButtonDown
+        {
+            add { this.Advise(sink => sink.m_OnLButtonDownDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnLButtonDownDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnLButtonUpEventHandler OnLButtonUp
+        {
+            add { this.Advise(sink => sink.m_OnLButtonUpDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnLButtonUpDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnRButtonDownEventHandler OnRButtonDown
+        {
+            add { this.Advise(sink => sink.m_OnRButtonDownDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnRButtonDownDelegate, value); }
+        }
+
+        public event _IvgctrlEvents_OnRButtonUpEventHandler OnRButtonUp
+        {
+            add { this.Advise(sink => sink.m_OnRButtonUpDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnRButtonUpDelegate, value); }
+        }
+    }
 }
 #pragma warning restore 1591
