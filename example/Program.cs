@@ -8,7 +8,7 @@ StubControl control = new StubControl();
 _IvgctrlEvents_EventProvider events = new _IvgctrlEvents_EventProvider(control);
 _IvgctrlEvents_OnCommandEventHandler onCommand = command => Console.WriteLine("command: " + command);
 events.OnCommand += onCommand;
-events.OnMouseMove += (x, y) => Console.WriteLine("mouse at " + x + ", " + y);
+events.OnMouseMove += (x, y) => Console.WriteLine(FormattableString.Invariant($"mouse at {x}, {y}"));
 
 foreach (string command in args)
 {
